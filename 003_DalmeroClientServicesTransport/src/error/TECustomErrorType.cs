@@ -638,10 +638,12 @@ namespace Dalmero.Client.Services.Transport.error {
     ERROR_HOUSE_CONTROLLER = 11300,
     ERROR_EVENT_LEADERBOARD = 11400,
     ERROR_PERSISTENCE_EVENT_LEADERBOARD = 11401,
+    ERROR_INVALID_BATTLE = 11500,
     /// <summary>
-    /// Last member; a new block added after it needs a value above 11500.
+    /// The player's stored data is corrupt; the Ordered queue resends the requests behind the first
+    /// request that got it. A new block added after it needs a value above 11600.
     /// </summary>
-    ERROR_INVALID_BATTLE = 11500
+    CORRUPT_PLAYER_DATA = 11600
   }
 
 }

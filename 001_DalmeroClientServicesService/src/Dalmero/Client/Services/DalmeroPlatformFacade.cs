@@ -10,6 +10,8 @@ namespace Dalmero.Client.Services
     /// </summary>
     public class DalmeroPlatformFacade : DalmeroServiceFacade
     {
+        private static DalmeroPlatformFacade _instance;
+
         public DalmeroPlatformFacade()
         {
             // Registration happens once per instance, so every request made through this facade
