@@ -6,9 +6,744 @@ using Thrift.Transport;
 
 namespace Dalmero.Client.Services.Transport.Model
 {
-  [Serializable]
   public partial class TListModelsResponse : TBase
   {
+    /// <summary>
+    /// Reads what Write writes: each section by its field ID; unknown IDs, and known IDs of
+    /// another type, are skipped.
+    /// </summary>
+    public void Read (TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop) { 
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                BankListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Placeable.Building.Bank.TListBankResponse();
+                BankListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.Struct) {
+                HouseListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Placeable.Building.House.TListHouseResponse();
+                HouseListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.Struct) {
+                CharacterListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Character.TListCharacterResponse();
+                CharacterListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 4:
+              if (field.Type == TType.Struct) {
+                PotionListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Potion.TListPotionResponse();
+                PotionListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.Struct) {
+                CurrencyListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Resource.Currency.TListCurrencyResponse();
+                CurrencyListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 6:
+              if (field.Type == TType.Struct) {
+                CharacterPieceListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Resource.QualifiedResource.CharacterPiece.TListCharacterPieceResponse();
+                CharacterPieceListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 7:
+              if (field.Type == TType.Struct) {
+                MaterialListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Resource.QualifiedResource.Material.TListMaterialResponse();
+                MaterialListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 8:
+              if (field.Type == TType.Struct) {
+                TokenListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Token.TListTokenResponse();
+                TokenListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 9:
+              if (field.Type == TType.Struct) {
+                RegionListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Region.TListRegionResponse();
+                RegionListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 10:
+              if (field.Type == TType.Struct) {
+                SkinListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Skin.TListSkinResponse();
+                SkinListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 11:
+              if (field.Type == TType.Struct) {
+                AcquireBuildingRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Placeable.Building.TListAcquireBuildingRecipeResponse();
+                AcquireBuildingRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 12:
+              if (field.Type == TType.Struct) {
+                ConsumePotionRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Consumable.Potion.TListConsumePotionRecipeResponse();
+                ConsumePotionRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 13:
+              if (field.Type == TType.Struct) {
+                UnlockCharacterRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Character.TListUnlockCharacterRecipeResponse();
+                UnlockCharacterRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 14:
+              if (field.Type == TType.Struct) {
+                UpgradeBuildingRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Placeable.Building.TListUpgradeBuildingRecipeResponse();
+                UpgradeBuildingRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 15:
+              if (field.Type == TType.Struct) {
+                UpgradeCharacterLevelRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Character.TListUpgradeCharacterLevelRecipeResponse();
+                UpgradeCharacterLevelRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 16:
+              if (field.Type == TType.Struct) {
+                UpgradeCharacterQualityRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Character.TListUpgradeCharacterQualityRecipeResponse();
+                UpgradeCharacterQualityRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 17:
+              if (field.Type == TType.Struct) {
+                VanityListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Placeable.Vanity.TListVanityResponse();
+                VanityListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 18:
+              if (field.Type == TType.Struct) {
+                CharacterGroupListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Character.Group.TListCharacterGroupResponse();
+                CharacterGroupListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 19:
+              if (field.Type == TType.Struct) {
+                ActionListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Mission.Action.TListActionResponse();
+                ActionListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 20:
+              if (field.Type == TType.Struct) {
+                CrateListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Crate.TListCrateResponse();
+                CrateListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 21:
+              if (field.Type == TType.Struct) {
+                AccountExperienceListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Experience.Account.TListAccountExperienceResponse();
+                AccountExperienceListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 22:
+              if (field.Type == TType.Struct) {
+                AccountProgressionListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Account.Progression.TListAccountProgressionResponse();
+                AccountProgressionListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 23:
+              if (field.Type == TType.Struct) {
+                OpenCrateRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Crate.TListOpenCrateRecipeResponse();
+                OpenCrateRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 24:
+              if (field.Type == TType.Struct) {
+                InstantOpenCrateRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Crate.TListInstantOpenCrateRecipeResponse();
+                InstantOpenCrateRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 25:
+              if (field.Type == TType.Struct) {
+                UpgradePlayerLevelRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Player.TListUpgradePlayerLevelRecipeResponse();
+                UpgradePlayerLevelRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 26:
+              if (field.Type == TType.Struct) {
+                GachaListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Gacha.TListGachaResponse();
+                GachaListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 27:
+              if (field.Type == TType.Struct) {
+                CharacterExperienceListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Consumable.Experience.Character.TListCharacterExperienceResponse();
+                CharacterExperienceListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 28:
+              if (field.Type == TType.Struct) {
+                AccountStarterItemsListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Account.StarterItems.TListAccountStarterItemsResponse();
+                AccountStarterItemsListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 29:
+              if (field.Type == TType.Struct) {
+                ClaimActionRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Mission.Action.TListClaimActionRecipeResponse();
+                ClaimActionRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 30:
+              if (field.Type == TType.Struct) {
+                InstantClaimActionRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Mission.Action.TListInstantClaimActionRecipeResponse();
+                InstantClaimActionRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 31:
+              if (field.Type == TType.Struct) {
+                LevelCurveListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.LevelCurve.TListLevelCurveResponse();
+                LevelCurveListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 32:
+              if (field.Type == TType.Struct) {
+                RewardedLevelCurveListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.LevelCurve.Rewarded.TListRewardedLevelCurveResponse();
+                RewardedLevelCurveListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 33:
+              if (field.Type == TType.Struct) {
+                PrankSkillListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Skill.TListPrankSkillResponse();
+                PrankSkillListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 34:
+              if (field.Type == TType.Struct) {
+                PassiveSkillListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Skill.TListPassiveSkillResponse();
+                PassiveSkillListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 35:
+              if (field.Type == TType.Struct) {
+                PeriodicRewardTypeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Reward.Periodic.TListPeriodicRewardTypeResponse();
+                PeriodicRewardTypeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 36:
+              if (field.Type == TType.Struct) {
+                UpgradeCharacterEvolutionRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Character.TListUpgradeCharacterEvolutionRecipeResponse();
+                UpgradeCharacterEvolutionRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 37:
+              if (field.Type == TType.Struct) {
+                OpenGachaRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Gacha.TListOpenGachaRecipeResponse();
+                OpenGachaRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 38:
+              if (field.Type == TType.Struct) {
+                CharacterEvolutionListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Character.Evolution.TListCharacterEvolutionResponse();
+                CharacterEvolutionListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 39:
+              if (field.Type == TType.Struct) {
+                CharacterConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Character.TListCharacterConfigResponse();
+                CharacterConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 40:
+              if (field.Type == TType.Struct) {
+                GachaPrioritizationListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Gacha.TListGachaPrioritizationResponse();
+                GachaPrioritizationListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 41:
+              if (field.Type == TType.Struct) {
+                TutorialConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Tutorial.TListTutorialConfigResponse();
+                TutorialConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 42:
+              if (field.Type == TType.Struct) {
+                ExternalPriceReferencesListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Price.TListExternalPriceReferencesResponse();
+                ExternalPriceReferencesListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 43:
+              if (field.Type == TType.Struct) {
+                ConversionProductListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TListConversionProductResponse();
+                ConversionProductListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 44:
+              if (field.Type == TType.Struct) {
+                TransactionProductListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TListTransactionProductResponse();
+                TransactionProductListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 45:
+              if (field.Type == TType.Struct) {
+                GenericItemListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Generic.TListGenericItemResponse();
+                GenericItemListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 46:
+              if (field.Type == TType.Struct) {
+                RaidListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.pvp.Component.Raid.TListRaidResponse();
+                RaidListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 47:
+              if (field.Type == TType.Struct) {
+                LeaderboardFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Leaderboards.TListLeaderboardFeatureResponse();
+                LeaderboardFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 48:
+              if (field.Type == TType.Struct) {
+                RewardListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Reward.TListRewardResponse();
+                RewardListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 49:
+              if (field.Type == TType.Struct) {
+                CompetitivePlayConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Battle.Competitive.TListCompetitivePlayConfigResponse();
+                CompetitivePlayConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 50:
+              if (field.Type == TType.Struct) {
+                DeliveryAreaListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Delivery.TListDeliveryAreaResponse();
+                DeliveryAreaListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 51:
+              if (field.Type == TType.Struct) {
+                DeliverySlotListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Delivery.TListDeliverySlotResponse();
+                DeliverySlotListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 52:
+              if (field.Type == TType.Struct) {
+                BattleTutorialStepListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Tutorial.TListBattleTutorialStepResponse();
+                BattleTutorialStepListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 53:
+              if (field.Type == TType.Struct) {
+                TutorialStepListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Tutorial.TListTutorialStepResponse();
+                TutorialStepListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 54:
+              if (field.Type == TType.Struct) {
+                StoreOffersLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListStoreOffersLiveOpsEventResponse();
+                StoreOffersLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 55:
+              if (field.Type == TType.Struct) {
+                AllianceFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Alliance.TListAllianceFeatureResponse();
+                AllianceFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 56:
+              if (field.Type == TType.Struct) {
+                AllianceListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Alliance.TListAllianceResponse();
+                AllianceListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 57:
+              if (field.Type == TType.Struct) {
+                CreateAllianceRecipeListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Recipe.Recipes.Alliance.TListCreateAllianceRecipeResponse();
+                CreateAllianceRecipeListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 58:
+              if (field.Type == TType.Struct) {
+                AllianceConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Alliance.TListAllianceConfigResponse();
+                AllianceConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 59:
+              if (field.Type == TType.Struct) {
+                LocalNotificationListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Notification.Local.TListLocalNotificationResponse();
+                LocalNotificationListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 60:
+              if (field.Type == TType.Struct) {
+                NotificationContentListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Notification.TListNotificationContentResponse();
+                NotificationContentListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 61:
+              if (field.Type == TType.Struct) {
+                PusherConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Chat.TListPusherConfigResponse();
+                PusherConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 62:
+              if (field.Type == TType.Struct) {
+                AllianceCrateLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListAllianceCrateLiveOpsEventResponse();
+                AllianceCrateLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 63:
+              if (field.Type == TType.Struct) {
+                NewWheelsLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListNewWheelsLiveOpsEventResponse();
+                NewWheelsLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 64:
+              if (field.Type == TType.Struct) {
+                BattleModesListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.TListBattleModesResponse();
+                BattleModesListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 65:
+              if (field.Type == TType.Struct) {
+                CoreCampaignListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.TListCoreCampaignResponse();
+                CoreCampaignListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 66:
+              if (field.Type == TType.Struct) {
+                CampaignListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.TListCampaignResponse();
+                CampaignListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 67:
+              if (field.Type == TType.Struct) {
+                CampaignStageListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.Stage.TListCampaignStageResponse();
+                CampaignStageListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 68:
+              if (field.Type == TType.Struct) {
+                QuickPlayConfigListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Battle.Quickplay.TListQuickPlayConfigResponse();
+                QuickPlayConfigListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 69:
+              if (field.Type == TType.Struct) {
+                CoreCampaignFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Campaign.TListCoreCampaignFeatureResponse();
+                CoreCampaignFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 70:
+              if (field.Type == TType.Struct) {
+                CompetitivePlayFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Competitive.TListCompetitivePlayFeatureResponse();
+                CompetitivePlayFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 71:
+              if (field.Type == TType.Struct) {
+                QuickPlayFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Quickplay.TListQuickPlayFeatureResponse();
+                QuickPlayFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 72:
+              if (field.Type == TType.Struct) {
+                BankFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Bank.TListBankFeatureResponse();
+                BankFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 73:
+              if (field.Type == TType.Struct) {
+                CompetitivePlayListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Competitive.TListCompetitivePlayResponse();
+                CompetitivePlayListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 74:
+              if (field.Type == TType.Struct) {
+                QuickPlayListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Quickplay.TListQuickPlayResponse();
+                QuickPlayListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 75:
+              if (field.Type == TType.Struct) {
+                AssetListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Asset.TListAssetResponse();
+                AssetListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 76:
+              if (field.Type == TType.Struct) {
+                MerchandisingLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListMerchandisingLiveOpsEventResponse();
+                MerchandisingLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 77:
+              if (field.Type == TType.Struct) {
+                CoppaFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Coppa.TListCoppaFeatureResponse();
+                CoppaFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 78:
+              if (field.Type == TType.Struct) {
+                CampaignV2ListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListCampaignV2Response();
+                CampaignV2ListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 79:
+              if (field.Type == TType.Struct) {
+                ChapterListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListChapterResponse();
+                ChapterListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 80:
+              if (field.Type == TType.Struct) {
+                ActListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListActResponse();
+                ActListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 81:
+              if (field.Type == TType.Struct) {
+                StageListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.Stage.TListStageResponse();
+                StageListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 82:
+              if (field.Type == TType.Struct) {
+                CampaignLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCampaignLiveOpsEventResponse();
+                CampaignLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 83:
+              if (field.Type == TType.String) {
+                DataModelVersion = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 84:
+              if (field.Type == TType.Struct) {
+                CrateInjectionLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCrateInjectionLiveOpsEventResponse();
+                CrateInjectionLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 85:
+              if (field.Type == TType.Struct) {
+                AdvertisingProductListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TListAdvertisingProductResponse();
+                AdvertisingProductListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 86:
+              if (field.Type == TType.Struct) {
+                SoloCrateFeatureListResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.SoloCrate.TListSoloCrateFeatureResponse();
+                SoloCrateFeatureListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 87:
+              if (field.Type == TType.Struct) {
+                CarouselBannerLiveOpsEventListResponse = new Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCarouselBannerLiveOpsEventResponse();
+                CarouselBannerLiveOpsEventListResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 88:
+              if (field.Type == TType.Struct) {
+                ListAcmeFeatureResponse = new Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Acme.TListAcmeFeatureResponse();
+                ListAcmeFeatureResponse.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default: 
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
     /// <summary>
     /// This writes the whole catalogue reply as one Thrift struct. Each optional section becomes a
     /// field only when it is present and flagged. The protocol passed in must not be null, and it

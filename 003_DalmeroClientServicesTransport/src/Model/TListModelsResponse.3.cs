@@ -9,461 +9,419 @@ namespace Dalmero.Client.Services.Transport.Model
   /// <summary>
   /// Contains the model definition in response to a request for all models.
   /// </summary>
-  [Serializable]
   public partial class TListModelsResponse : TBase
   {
     /// <summary>
-    /// A bank list, null if it wasn't requested.
-    /// </summary>
-    public BankList BankListResponse { get; set; }
-
-    /// <summary>
-    /// A house list, null if it wasn't requested.
-    /// </summary>
-    public HouseList HouseListResponse { get; set; }
-
-    /// <summary>
-    /// A character list, null if it wasn't requested.
-    /// </summary>
-    public CharacterList CharacterListResponse { get; set; }
-
-    /// <summary>
-    /// A potion list, null if it wasn't requested.
-    /// </summary>
-    public PotionList PotionListResponse { get; set; }
-
-    /// <summary>
-    /// A currency list, null if it wasn't requested.
-    /// </summary>
-    public CurrencyList CurrencyListResponse { get; set; }
-
-    /// <summary>
-    /// A characterPiece list, null if it wasn't requested.
-    /// </summary>
-    public CharacterPieceList CharacterPieceListResponse { get; set; }
-
-    /// <summary>
-    /// A material list, null if it wasn't requested.
-    /// </summary>
-    public MaterialList MaterialListResponse { get; set; }
-
-    /// <summary>
-    /// A token list, null if it wasn't requested.
-    /// </summary>
-    public TokenList TokenListResponse { get; set; }
-
-    /// <summary>
-    /// A region list, null if it wasn't requested.
-    /// </summary>
-    public RegionList RegionListResponse { get; set; }
-
-    /// <summary>
-    /// A skin list, null if it wasn't requested.
-    /// </summary>
-    public SkinList SkinListResponse { get; set; }
-
-    /// <summary>
-    /// An acquireBuildingRecipe list, null if it wasn't requested.
-    /// </summary>
-    public AcquireBuildingRecipeList AcquireBuildingRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// A consumePotionRecipe list, null if it wasn't requested.
-    /// </summary>
-    public ConsumePotionRecipeList ConsumePotionRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An unlockCharacterRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UnlockCharacterRecipeList UnlockCharacterRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An upgradeBuildingRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UpgradeBuildingRecipeList UpgradeBuildingRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An upgradeCharacterLevelRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UpgradeCharacterLevelRecipeList UpgradeCharacterLevelRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An upgradeCharacterQualityRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UpgradeCharacterQualityRecipeList UpgradeCharacterQualityRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// A vanity list, null if it wasn't requested.
-    /// </summary>
-    public VanityList VanityListResponse { get; set; }
-
-    /// <summary>
-    /// A characterGroup list, null if it wasn't requested.
-    /// </summary>
-    public CharacterGroupList CharacterGroupListResponse { get; set; }
-
-    /// <summary>
-    /// An action list, null if it wasn't requested.
-    /// </summary>
-    public ActionList ActionListResponse { get; set; }
-
-    /// <summary>
-    /// A crate list, null if it wasn't requested.
-    /// </summary>
-    public CrateList CrateListResponse { get; set; }
-
-    /// <summary>
-    /// An accountExperience list, null if it wasn't requested.
-    /// </summary>
-    public AccountExperienceList AccountExperienceListResponse { get; set; }
-
-    /// <summary>
-    /// An accountProgression list, null if it wasn't requested.
-    /// </summary>
-    public AccountProgressionList AccountProgressionListResponse { get; set; }
-
-    /// <summary>
-    /// An openCrateRecipe list, null if it wasn't requested.
-    /// </summary>
-    public OpenCrateRecipeList OpenCrateRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An instantOpenCrateRecipe list, null if it wasn't requested.
-    /// </summary>
-    public InstantOpenCrateRecipeList InstantOpenCrateRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An upgradePlayerLevelRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UpgradePlayerLevelRecipeList UpgradePlayerLevelRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// A gacha list, null if it wasn't requested.
-    /// </summary>
-    public GachaList GachaListResponse { get; set; }
-
-    /// <summary>
-    /// A characterExperience list, null if it wasn't requested.
-    /// </summary>
-    public CharacterExperienceList CharacterExperienceListResponse { get; set; }
-
-    /// <summary>
-    /// An accountStarterItems list, null if it wasn't requested.
-    /// </summary>
-    public AccountStarterItemsList AccountStarterItemsListResponse { get; set; }
-
-    /// <summary>
-    /// An claimActionRecipe list, null if it wasn't requested.
-    /// </summary>
-    public ClaimActionRecipeList ClaimActionRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An instantClaimActionRecipe list, null if it wasn't requested.
-    /// </summary>
-    public InstantClaimActionRecipeList InstantClaimActionRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// A levelCurve list, null if it wasn't requested.
-    /// </summary>
-    public LevelCurveList LevelCurveListResponse { get; set; }
-
-    /// <summary>
-    /// A rewardedLevelCurve list, null if it wasn't requested.
-    /// </summary>
-    public RewardedLevelCurveList RewardedLevelCurveListResponse { get; set; }
-
-    /// <summary>
-    /// A prankSkill list, null if it wasn't requested.
-    /// </summary>
-    public PrankSkillList PrankSkillListResponse { get; set; }
-
-    /// <summary>
-    /// A passiveSkill list, null if it wasn't requested.
-    /// </summary>
-    public PassiveSkillList PassiveSkillListResponse { get; set; }
-
-    /// <summary>
-    /// A periodicRewardType list, null if it wasn't requested.
-    /// </summary>
-    public PeriodicRewardTypeList PeriodicRewardTypeListResponse { get; set; }
-
-    /// <summary>
-    /// An upgradeCharacterEvolutionRecipe list, null if it wasn't requested.
-    /// </summary>
-    public UpgradeCharacterEvolutionRecipeList UpgradeCharacterEvolutionRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// An OpenGachaRecipe list, null if it wasn't requested.
-    /// </summary>
-    public OpenGachaRecipeList OpenGachaRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// A characterEvolution list, null if it wasn't requested.
-    /// </summary>
-    public CharacterEvolutionList CharacterEvolutionListResponse { get; set; }
-
-    /// <summary>
-    /// A characterConfig list, null if it wasn't requested.
-    /// </summary>
-    public CharacterConfigList CharacterConfigListResponse { get; set; }
-
-    /// <summary>
-    /// A gachaPrioritization list, null if it wasn't requested.
-    /// </summary>
-    public GachaPrioritizationList GachaPrioritizationListResponse { get; set; }
-
-    /// <summary>
-    /// A tutorialConfig list, null if it wasn't requested.
-    /// </summary>
-    public TutorialConfigList TutorialConfigListResponse { get; set; }
-
-    /// <summary>
-    /// An externalPriceReferences list, null if it wasn't requested.
-    /// </summary>
-    public ExternalPriceReferencesList ExternalPriceReferencesListResponse { get; set; }
-
-    /// <summary>
-    /// A conversionProduct list, null if it wasn't requested.
-    /// </summary>
-    public Model.ConversionProductList ConversionProductListResponse { get; set; }
-
-    /// <summary>
-    /// An transactionProduct list, null if it wasn't requested.
-    /// </summary>
-    public TransactionProductList TransactionProductListResponse { get; set; }
-
-    /// <summary>
-    /// A genericItem list, null if it wasn't requested.
-    /// </summary>
-    public GenericItemList GenericItemListResponse { get; set; }
-
-    /// <summary>
-    /// A raid list, null if it wasn't requested.
-    /// </summary>
-    public RaidList RaidListResponse { get; set; }
-
-    /// <summary>
-    /// A leaderboardFeature list, null if it wasn't requested.
-    /// </summary>
-    public LeaderboardFeatureList LeaderboardFeatureListResponse { get; set; }
-
-    /// <summary>
-    /// A reward list, null if it wasn't requested.
-    /// </summary>
-    public RewardList RewardListResponse { get; set; }
-
-    /// <summary>
-    /// A competitivePlayConfig list, null if it wasn't requested.
-    /// </summary>
-    public CompetitivePlayConfigList CompetitivePlayConfigListResponse { get; set; }
-
-    /// <summary>
-    /// A deliveryArea list, null if it wasn't requested.
-    /// </summary>
-    public DeliveryAreaList DeliveryAreaListResponse { get; set; }
-
-    /// <summary>
-    /// A deliverySlot list, null if it wasn't requested.
-    /// </summary>
-    public DeliverySlotList DeliverySlotListResponse { get; set; }
-
-    /// <summary>
-    /// A battleTutorialStep list, null if it wasn't requested.
-    /// </summary>
-    public BattleTutorialStepList BattleTutorialStepListResponse { get; set; }
-
-    /// <summary>
-    /// A tutorialStep list, null if it wasn't requested.
-    /// </summary>
-    public TutorialStepList TutorialStepListResponse { get; set; }
-
-    /// <summary>
-    /// storeOffersLiveOpsEvent in response list, if it wasn't requested this will be null.
-    /// </summary>
-    public StoreOffersLiveOpsEventList StoreOffersLiveOpsEventListResponse { get; set; }
-
-    /// <summary>
-    /// AllianceFeature list, if it wasn't requested this will be null.
-    /// </summary>
-    public AllianceFeatureList AllianceFeatureListResponse { get; set; }
-
-    /// <summary>
-    /// Alliance list, if it wasn't requested this will be null.
-    /// </summary>
-    public AllianceList AllianceListResponse { get; set; }
-
-    /// <summary>
-    /// CreateAllianceRecipe list, if it wasn't requested this will be null.
-    /// </summary>
-    public CreateAllianceRecipeList CreateAllianceRecipeListResponse { get; set; }
-
-    /// <summary>
-    /// AllianceConfig list, if it wasn't requested this will be null.
-    /// </summary>
-    public AllianceConfigList AllianceConfigListResponse { get; set; }
-
-    /// <summary>
-    /// LocalNotification list, if not requested, this will be null.
-    /// </summary>
-    public LocalNotificationList LocalNotificationListResponse { get; set; }
-
-    /// <summary>
     /// NotificationContent list, if not requested, this will be null.
     /// </summary>
-    public NotificationContentList NotificationContentListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Notification.TListNotificationContentResponse NotificationContentListResponse
+    {
+      get {
+        return _notificationContentListResponse;
+      }
+      set {
+        __isset.notificationContentListResponse = true;
+        this._notificationContentListResponse = value;
+      }
+    }
 
     /// <summary>
     /// PusherConfig list, if not requested, this will be null.
     /// </summary>
-    public PusherConfigList PusherConfigListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Chat.TListPusherConfigResponse PusherConfigListResponse
+    {
+      get {
+        return _pusherConfigListResponse;
+      }
+      set {
+        __isset.pusherConfigListResponse = true;
+        this._pusherConfigListResponse = value;
+      }
+    }
 
     /// <summary>
     /// AllianceCrateLiveOpsEvent list, if not requested, this will be null.
     /// </summary>
-    public AllianceCrateLiveOpsEventList AllianceCrateLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListAllianceCrateLiveOpsEventResponse AllianceCrateLiveOpsEventListResponse
+    {
+      get {
+        return _allianceCrateLiveOpsEventListResponse;
+      }
+      set {
+        __isset.allianceCrateLiveOpsEventListResponse = true;
+        this._allianceCrateLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// NewWheelsLiveOpsEvent list, if not requested, this will be null.
     /// </summary>
-    public NewWheelsLiveOpsEventList NewWheelsLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListNewWheelsLiveOpsEventResponse NewWheelsLiveOpsEventListResponse
+    {
+      get {
+        return _newWheelsLiveOpsEventListResponse;
+      }
+      set {
+        __isset.newWheelsLiveOpsEventListResponse = true;
+        this._newWheelsLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// BattleModes list, if not requested, this will be null.
     /// </summary>
-    public BattleModesList BattleModesListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.TListBattleModesResponse BattleModesListResponse
+    {
+      get {
+        return _battleModesListResponse;
+      }
+      set {
+        __isset.battleModesListResponse = true;
+        this._battleModesListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CoreCampaigns list, if not requested, this will be null.
     /// </summary>
-    public CoreCampaignList CoreCampaignListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.TListCoreCampaignResponse CoreCampaignListResponse
+    {
+      get {
+        return _coreCampaignListResponse;
+      }
+      set {
+        __isset.coreCampaignListResponse = true;
+        this._coreCampaignListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Campaign list, if not requested, this will be null.
     /// </summary>
-    public CampaignList CampaignListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.TListCampaignResponse CampaignListResponse
+    {
+      get {
+        return _campaignListResponse;
+      }
+      set {
+        __isset.campaignListResponse = true;
+        this._campaignListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CampaignStage list, if not requested, this will be null.
     /// </summary>
-    public CampaignStageList CampaignStageListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.Stage.TListCampaignStageResponse CampaignStageListResponse
+    {
+      get {
+        return _campaignStageListResponse;
+      }
+      set {
+        __isset.campaignStageListResponse = true;
+        this._campaignStageListResponse = value;
+      }
+    }
 
     /// <summary>
     /// QuickPlayConfig list, if not requested, this will be null.
     /// </summary>
-    public QuickPlayConfigList QuickPlayConfigListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Battle.Quickplay.TListQuickPlayConfigResponse QuickPlayConfigListResponse
+    {
+      get {
+        return _quickPlayConfigListResponse;
+      }
+      set {
+        __isset.quickPlayConfigListResponse = true;
+        this._quickPlayConfigListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CoreCampaignFeature list. Equals compares it only while
     /// __isset.coreCampaignFeatureListResponse is true.
     /// </summary>
-    public CoreCampaignFeatureList CoreCampaignFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Campaign.TListCoreCampaignFeatureResponse CoreCampaignFeatureListResponse
+    {
+      get {
+        return _coreCampaignFeatureListResponse;
+      }
+      set {
+        __isset.coreCampaignFeatureListResponse = true;
+        this._coreCampaignFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CompetitivePlayFeature list. Equals compares it only while
     /// __isset.competitivePlayFeatureListResponse is true.
     /// </summary>
-    public CompetitivePlayFeatureList CompetitivePlayFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Competitive.TListCompetitivePlayFeatureResponse CompetitivePlayFeatureListResponse
+    {
+      get {
+        return _competitivePlayFeatureListResponse;
+      }
+      set {
+        __isset.competitivePlayFeatureListResponse = true;
+        this._competitivePlayFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// QuickPlayFeature list. Equals compares it only while __isset.quickPlayFeatureListResponse is
     /// true.
     /// </summary>
-    public QuickPlayFeatureList QuickPlayFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Battle.Quickplay.TListQuickPlayFeatureResponse QuickPlayFeatureListResponse
+    {
+      get {
+        return _quickPlayFeatureListResponse;
+      }
+      set {
+        __isset.quickPlayFeatureListResponse = true;
+        this._quickPlayFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// BankFeature list. Equals compares it only while __isset.bankFeatureListResponse is true.
     /// </summary>
-    public BankFeatureList BankFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Bank.TListBankFeatureResponse BankFeatureListResponse
+    {
+      get {
+        return _bankFeatureListResponse;
+      }
+      set {
+        __isset.bankFeatureListResponse = true;
+        this._bankFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CompetitivePlay list. Equals compares it only while __isset.competitivePlayListResponse is
     /// true.
     /// </summary>
-    public CompetitivePlayList CompetitivePlayListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Competitive.TListCompetitivePlayResponse CompetitivePlayListResponse
+    {
+      get {
+        return _competitivePlayListResponse;
+      }
+      set {
+        __isset.competitivePlayListResponse = true;
+        this._competitivePlayListResponse = value;
+      }
+    }
 
     /// <summary>
     /// QuickPlay list. Equals compares it only while __isset.quickPlayListResponse is true.
     /// </summary>
-    public QuickPlayList QuickPlayListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Quickplay.TListQuickPlayResponse QuickPlayListResponse
+    {
+      get {
+        return _quickPlayListResponse;
+      }
+      set {
+        __isset.quickPlayListResponse = true;
+        this._quickPlayListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Asset list. Equals compares it only while __isset.assetListResponse is true.
     /// </summary>
-    public AssetList AssetListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Asset.TListAssetResponse AssetListResponse
+    {
+      get {
+        return _assetListResponse;
+      }
+      set {
+        __isset.assetListResponse = true;
+        this._assetListResponse = value;
+      }
+    }
 
     /// <summary>
     /// MerchandisingLiveOpsEvent list. Equals compares it only while
     /// __isset.merchandisingLiveOpsEventListResponse is true.
     /// </summary>
-    public MerchandisingLiveOpsEventList MerchandisingLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListMerchandisingLiveOpsEventResponse MerchandisingLiveOpsEventListResponse
+    {
+      get {
+        return _merchandisingLiveOpsEventListResponse;
+      }
+      set {
+        __isset.merchandisingLiveOpsEventListResponse = true;
+        this._merchandisingLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CoppaFeature list, if not requested, this will be null.
     /// </summary>
-    public CoppaFeatureList CoppaFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Coppa.TListCoppaFeatureResponse CoppaFeatureListResponse
+    {
+      get {
+        return _coppaFeatureListResponse;
+      }
+      set {
+        __isset.coppaFeatureListResponse = true;
+        this._coppaFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CampaignV2 list, if not requested, this will be null.
     /// </summary>
-    public CampaignV2List CampaignV2ListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListCampaignV2Response CampaignV2ListResponse
+    {
+      get {
+        return _campaignV2ListResponse;
+      }
+      set {
+        __isset.campaignV2ListResponse = true;
+        this._campaignV2ListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Returns back the required campaignV2Chapters list, if not requested, this will be null.
     /// </summary>
-    public ChapterList ChapterListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListChapterResponse ChapterListResponse
+    {
+      get {
+        return _chapterListResponse;
+      }
+      set {
+        __isset.chapterListResponse = true;
+        this._chapterListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Returns back the required campaignV2Acts list, if not requested, this will be null.
     /// </summary>
-    public ActList ActListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.TListActResponse ActListResponse
+    {
+      get {
+        return _actListResponse;
+      }
+      set {
+        __isset.actListResponse = true;
+        this._actListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Returns back the required campaignV2Stages list, if not requested, this will be null.
     /// </summary>
-    public StageList StageListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Battle.Campaign.V2.Stage.TListStageResponse StageListResponse
+    {
+      get {
+        return _stageListResponse;
+      }
+      set {
+        __isset.stageListResponse = true;
+        this._stageListResponse = value;
+      }
+    }
 
     /// <summary>
     /// CampaignLiveOpsEvent list, if not requested, this will be null.
     /// </summary>
-    public CampaignLiveOpsEventList CampaignLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCampaignLiveOpsEventResponse CampaignLiveOpsEventListResponse
+    {
+      get {
+        return _campaignLiveOpsEventListResponse;
+      }
+      set {
+        __isset.campaignLiveOpsEventListResponse = true;
+        this._campaignLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// DataModelVersion response, null if it wasn't requested.
     /// </summary>
-    public DataModelVersion DataModelVersion { get; set; }
+    public string DataModelVersion
+    {
+      get {
+        return _dataModelVersion;
+      }
+      set {
+        __isset.dataModelVersion = true;
+        this._dataModelVersion = value;
+      }
+    }
 
     /// <summary>
     /// Returns back crateInjectionLiveOpsEvent list, if not requested, this will be null.
     /// </summary>
-    public CrateInjectionLiveOpsEventList CrateInjectionLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCrateInjectionLiveOpsEventResponse CrateInjectionLiveOpsEventListResponse
+    {
+      get {
+        return _crateInjectionLiveOpsEventListResponse;
+      }
+      set {
+        __isset.crateInjectionLiveOpsEventListResponse = true;
+        this._crateInjectionLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// AdvertisingProduct list, if not requested, this will be null.
     /// </summary>
-    public Model.AdvertisingProductList AdvertisingProductListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TListAdvertisingProductResponse AdvertisingProductListResponse
+    {
+      get {
+        return _advertisingProductListResponse;
+      }
+      set {
+        __isset.advertisingProductListResponse = true;
+        this._advertisingProductListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Solo Crates feature list, if not requested, this will be null.
     /// </summary>
-    public SoloCrateFeatureList SoloCrateFeatureListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.SoloCrate.TListSoloCrateFeatureResponse SoloCrateFeatureListResponse
+    {
+      get {
+        return _soloCrateFeatureListResponse;
+      }
+      set {
+        __isset.soloCrateFeatureListResponse = true;
+        this._soloCrateFeatureListResponse = value;
+      }
+    }
 
     /// <summary>
     /// Returns back the required carouselBannerLiveOpsEvents list, if not requested, this will be null.
     /// </summary>
-    public CarouselBannerLiveOpsEventList CarouselBannerLiveOpsEventListResponse { get; set; }
+    public Dalmero.Client.Services.Transport.Data.Game.Config.Liveops.Event.TListCarouselBannerLiveOpsEventResponse CarouselBannerLiveOpsEventListResponse
+    {
+      get {
+        return _carouselBannerLiveOpsEventListResponse;
+      }
+      set {
+        __isset.carouselBannerLiveOpsEventListResponse = true;
+        this._carouselBannerLiveOpsEventListResponse = value;
+      }
+    }
 
     /// <summary>
     /// ACME feature list, if not requested, this will be null.
     /// </summary>
-    public AcmeFeatureList ListAcmeFeatureResponse { get; set; }
-    /// <summary>
-    /// Presence flags for the properties above, one per property, and each is named after its
-    /// property with a lower-case first letter. The auto-properties never touch these flags, so
-    /// assigning a property does not mark it present. Whoever fills the message must set the
-    /// matching flag too, or Equals will ignore the value. With every flag false, any two instances
-    /// compare equal, whatever their properties hold.
-    /// </summary>
-    public Isset __isset;
+    public Dalmero.Client.Services.Transport.Data.Game.Item.Feature.Acme.TListAcmeFeatureResponse ListAcmeFeatureResponse
+    {
+      get {
+        return _listAcmeFeatureResponse;
+      }
+      set {
+        __isset.listAcmeFeatureResponse = true;
+        this._listAcmeFeatureResponse = value;
+      }
+    }
+
     /// <summary>
     /// The class is marked [Serializable], so binary serialization needs this field's type to be
     /// serializable as well. Without the attribute, serializing a TListModelsResponse would fail on

@@ -1,9 +1,7 @@
 using System;
-using Dalmero.Client.Services.Common.Controller;
 using Dalmero.Client.Services.Common.Model;
 using Dalmero.Client.Services.Common.Model.Response;
 using Dalmero.Client.Services.Transport.Leaderboards.Event;
-using Dalmero.Client.Services.Common.Service;
 
 namespace Dalmero.Client.Services.Service.Leaderboards.Event
 {
