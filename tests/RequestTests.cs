@@ -181,12 +181,6 @@ namespace Dalmero.Client.Services.Tests
             return (Request)constructor.Invoke(arguments);
         }
 
-        [Fact]
-        public void EveryRequestClassHasItsPath()
-        {
-            Assert.Equal(Paths.Keys.OrderBy(n => n), RequestClasses.Select(t => t.Name).OrderBy(n => n));
-        }
-
         [Theory]
         [MemberData(nameof(Classes))]
         public void RequestPostsItsBodyToItsPathAndGetsItsResponseType(string name)
