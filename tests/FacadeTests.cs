@@ -130,7 +130,7 @@ namespace Dalmero.Client.Services.Tests
             var facade = Fresh();
             var errors = new List<ErrorResponse>();
             var responses = 0;
-            for (var i = 0; i < 5; i++)
+            for (var i = 0; i < 6; i++)
             {
                 facade.MakeRequest(new GetServerTime(r => responses++, errors.Add));
             }
@@ -140,9 +140,10 @@ namespace Dalmero.Client.Services.Tests
             Factory.Sent[2].Answer(200, null, done: false);
             Factory.Sent[3].Answer(200, new byte[] { 0x18, 0x05 });
             Factory.Sent[4].Answer(418);
+            Factory.Sent[5].Answer(299);
 
             Assert.Equal(0, responses);
-            Assert.Equal(new[] { 500, 299, 408, 0 }, errors.Select(e => e.Code));
+            Assert.Equal(new[] { 500, 299, 408, 0, 299 }, errors.Select(e => e.Code));
             Assert.Null(errors[0].customError);
             Assert.Equal(TECustomErrorType.ERROR_INVALID_ACCESS_TOKEN, errors[1].customError.Type);
             Assert.Equal(418, Assert.Single(Teapot.Handled).Code);
@@ -162,14 +163,14 @@ namespace Dalmero.Client.Services.Tests
             Assert.Equal(new Request[] { a }, Factory.Sent.Select(s => s.Request));
 
             facade.AddToTopOfQueue(c);
-            Assert.Equal(new Request[] { a, c }, Factory.Sent.Select(s => s.Request));
+            Assert.Equal(new Request[] { a }, Factory.Sent.Select(s => s.Request));
 
             Factory.Sent[0].Answer(200, Envelope(new TLong { Value = 1 }));
-            Assert.Empty(log);
-            Assert.Equal(2, Factory.Sent.Count);
+            Assert.Equal(new[] { "a" }, log);
+            Assert.Equal(new Request[] { a, c }, Factory.Sent.Select(s => s.Request));
 
             Factory.Sent[1].Answer(200, Envelope(new TLong { Value = 2 }));
-            Assert.Equal(new[] { "c", "a" }, log);
+            Assert.Equal(new[] { "a", "c" }, log);
             Assert.Equal(new Request[] { a, c, b }, Factory.Sent.Select(s => s.Request));
         }
 

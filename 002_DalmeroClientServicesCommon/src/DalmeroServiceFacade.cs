@@ -128,14 +128,17 @@ namespace Dalmero.Client.Services.Common
             request.SetSuccessCallbackHandler(SuccessCallbackHandler);
 
             // Only Restricted mode honours high priority; in the other modes priority requests
-            // still go to the end.
+            // still go to the end. A head already in flight keeps its place, so the priority
+            // request goes right after it and only one request is ever in flight.
             switch (RequestQueueMode) {
                 case ERequestQueueMode.Ordered:
                 case ERequestQueueMode.Unrestricted:
                     _requestQueue.AddLast(request);
                     break;
                 case ERequestQueueMode.Restricted:
-                    if (highPriority) {
+                    if (highPriority && _requestQueue.Count > 0 && _requestQueue.First.Value.RequestState == ERequestState.AwaitingResponse) {
+                        _requestQueue.AddAfter(_requestQueue.First, request);
+                    } else if (highPriority) {
                         _requestQueue.AddFirst(request);
                     } else {
                         _requestQueue.AddLast(request);
@@ -157,7 +160,7 @@ namespace Dalmero.Client.Services.Common
             request.ErrorResponse = error;
             // A corrupt-player-data error on a request already marked by an earlier such error is
             // resent instead of failing again.
-            if(error.Code == 299 && error.customError.Type == TECustomErrorType.CORRUPT_PLAYER_DATA) {
+            if(error.Code == 299 && error.customError != null && error.customError.Type == TECustomErrorType.CORRUPT_PLAYER_DATA) {
                 request.HasDataModelError = true;
                 if(request.HadOtherDataModelErrorsInQueue) {
                     request.Invalidate();
@@ -242,6 +245,7 @@ namespace Dalmero.Client.Services.Common
                 return;
             }
             _isExecutingRequests = true;
+            var passFailed = false;
 
             try {
                 switch (RequestQueueMode) {
@@ -261,11 +265,13 @@ namespace Dalmero.Client.Services.Common
                 }
             } catch(System.Exception e) {
                 System.Console.Error.Write(e);
+                passFailed = true;
             }
 
             _isExecutingRequests = false;
-            // A mode change during a pass triggers one more pass under the new mode.
-            if(_queueModeChanged) {
+            // A mode change during a pass triggers one more pass under the new mode; so does a
+            // callback that threw, as its request has already left the queue and the rest wait.
+            if(_queueModeChanged || passFailed) {
                 _queueModeChanged = false;
                 ExecuteRequests();
             }

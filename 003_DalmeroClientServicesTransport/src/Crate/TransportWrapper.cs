@@ -236,7 +236,7 @@ namespace Dalmero.Client.Services.Transport.Crate
             public override int GetHashCode() {
                 int hashcode = 0;
                 unchecked {
-                    hashcode = (hashcode * 397) ^ ((__isset.sharedCrateId) ? (SharedCrateId.GetHashCode()) : (0));
+                    hashcode = (hashcode * 397) ^ ((__isset.sharedCrateId && SharedCrateId != null) ? (SharedCrateId.GetHashCode()) : (0));
                 }
                 return hashcode;
             }
@@ -425,8 +425,8 @@ namespace Dalmero.Client.Services.Transport.Crate
             public override int GetHashCode() {
                 int hashcode = 0;
                 unchecked {
-                    hashcode = (hashcode * 397) ^ ((__isset.sharedCrateId) ? (SharedCrateId.GetHashCode()) : (0));
-                    hashcode = (hashcode * 397) ^ ((__isset.playerBankId) ? (PlayerBankId.GetHashCode()) : (0));
+                    hashcode = (hashcode * 397) ^ ((__isset.sharedCrateId && SharedCrateId != null) ? (SharedCrateId.GetHashCode()) : (0));
+                    hashcode = (hashcode * 397) ^ ((__isset.playerBankId && PlayerBankId != null) ? (PlayerBankId.GetHashCode()) : (0));
                     hashcode = (hashcode * 397) ^ ((__isset.playerCharacterIdSet) ? (TCollections.GetHashCode(PlayerCharacterIdSet)) : (0));
                 }
                 return hashcode;

@@ -160,8 +160,8 @@ namespace Dalmero.Client.Services.Transport.Leaderboards
         public override int GetHashCode() {
             int hashcode = 0;
             unchecked {
-                hashcode = (hashcode * 397) ^ (__isset.leagueId ? LeagueId.GetHashCode() : 0);
-                hashcode = (hashcode * 397) ^ (__isset.rewardId ? RewardId.GetHashCode() : 0);
+                hashcode = (hashcode * 397) ^ (__isset.leagueId && LeagueId != null ? LeagueId.GetHashCode() : 0);
+                hashcode = (hashcode * 397) ^ (__isset.rewardId && RewardId != null ? RewardId.GetHashCode() : 0);
             }
             return hashcode;
         }

@@ -156,7 +156,7 @@ namespace Dalmero.Client.Services.Transport.Leaderboards
                 // Example with PlayerCount 10 and LeagueId unset: 0 * 397 ^ 10 = 10, then 10 * 397
                 // ^ 0 = 3970. Overflow wraps silently inside unchecked.
                 hashcode = (hashcode * 397) ^ (__isset.playerCount ? PlayerCount.GetHashCode() : 0);
-                hashcode = (hashcode * 397) ^ (__isset.leagueId ? LeagueId.GetHashCode() : 0);
+                hashcode = (hashcode * 397) ^ (__isset.leagueId && LeagueId != null ? LeagueId.GetHashCode() : 0);
             }
             return hashcode;
         }

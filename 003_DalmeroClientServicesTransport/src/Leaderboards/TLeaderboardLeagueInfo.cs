@@ -261,10 +261,10 @@ namespace Dalmero.Client.Services.Transport.Leaderboards
                 // Each step multiplies the running hash by 397 and XORs in the next field,
                 // wrapping on overflow. With only MinTrophyThreshold set, to 100: 0, then 0 * 397
                 // ^ 100 = 100, then 100 * 397 = 39700, then 39700 * 397 = 15760900.
-                hashcode = (hashcode * 397) ^ (__isset.leagueIdentifier ? LeagueIdentifier.GetHashCode() : 0);
+                hashcode = (hashcode * 397) ^ (__isset.leagueIdentifier && LeagueIdentifier != null ? LeagueIdentifier.GetHashCode() : 0);
                 hashcode = (hashcode * 397) ^ (__isset.minTrophyThreshold ? MinTrophyThreshold.GetHashCode() : 0);
                 hashcode = (hashcode * 397) ^ (__isset.assetsMap ? TCollections.GetHashCode(AssetsMap) : 0);
-                hashcode = (hashcode * 397) ^ (__isset.leagueLocKey ? LeagueLocKey.GetHashCode() : 0);
+                hashcode = (hashcode * 397) ^ (__isset.leagueLocKey && LeagueLocKey != null ? LeagueLocKey.GetHashCode() : 0);
             }
             return hashcode;
         }

@@ -1578,48 +1578,48 @@ namespace Dalmero.Client.Services.Transport.PlayerModel
         // field 39 is set and its hash is 5, the result is 5 * 397 = 1985. If only field 40 is set
         // with hash 5, the result is 5. If field 39 hashes to 2 and field 40 to 3, the result is
         // (2 * 397) ^ 3 = 794 ^ 3 = 793.
-        hashcode = (hashcode * 397) ^ (__isset.playerBankListResponse ? PlayerBankListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerHouseListResponse ? PlayerHouseListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCharacterListResponse ? PlayerCharacterListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerPotionListResponse ? PlayerPotionListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCurrencyListResponse ? PlayerCurrencyListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCharacterPieceListResponse ? PlayerCharacterPieceListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerMaterialListResponse ? PlayerMaterialListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerTokenListResponse ? PlayerTokenListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerRegionListResponse ? PlayerRegionListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerSkillListResponse ? PlayerSkillListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerSkinListResponse ? PlayerSkinListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerVanityListResponse ? PlayerVanityListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerActionListResponse ? PlayerActionListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerLeaderboardFeatureListResponse ? PlayerLeaderboardFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerAccountProgressionListResponse ? PlayerAccountProgressionListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.scheduledPeriodicRewardListResponse ? ScheduledPeriodicRewardListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerRaidListResponse ? PlayerRaidListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerTutorialConfigListResponse ? PlayerTutorialConfigListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerDeliveryAreaListResponse ? PlayerDeliveryAreaListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerDeliverySlotListResponse ? PlayerDeliverySlotListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerGoalListResponse ? PlayerGoalListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCounterPlayerPaymentListResponse ? PlayerCounterPlayerPaymentListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerTutorialStepListResponse ? PlayerTutorialStepListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerQuickPlayBattleListResponse ? PlayerQuickPlayBattleListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerLiveOpsEventListResponse ? PlayerLiveOpsEventListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerAllianceFeatureListResponse ? PlayerAllianceFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerAllianceListResponse ? PlayerAllianceListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerSettingsListResponse ? PlayerSettingsListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerStoreListResponse ? PlayerStoreListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerAllianceCrateLiveOpsEventListResponse ? PlayerAllianceCrateLiveOpsEventListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerGachaPrioritizationListResponse ? PlayerGachaPrioritizationListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCoreCampaignFeatureListResponse ? PlayerCoreCampaignFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCompetitivePlayFeatureListResponse ? PlayerCompetitivePlayFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerQuickPlayFeatureListResponse ? PlayerQuickPlayFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerBankFeatureListResponse ? PlayerBankFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCoppaFeatureListResponse ? PlayerCoppaFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerCrateInjectionLiveOpsEventListResponse ? PlayerCrateInjectionLiveOpsEventListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerSoloCrateFeatureListResponse ? PlayerSoloCrateFeatureListResponse.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerTitlesListResponse ? PlayerTitlesListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerBankListResponse && PlayerBankListResponse != null ? PlayerBankListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerHouseListResponse && PlayerHouseListResponse != null ? PlayerHouseListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCharacterListResponse && PlayerCharacterListResponse != null ? PlayerCharacterListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerPotionListResponse && PlayerPotionListResponse != null ? PlayerPotionListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCurrencyListResponse && PlayerCurrencyListResponse != null ? PlayerCurrencyListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCharacterPieceListResponse && PlayerCharacterPieceListResponse != null ? PlayerCharacterPieceListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerMaterialListResponse && PlayerMaterialListResponse != null ? PlayerMaterialListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerTokenListResponse && PlayerTokenListResponse != null ? PlayerTokenListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerRegionListResponse && PlayerRegionListResponse != null ? PlayerRegionListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerSkillListResponse && PlayerSkillListResponse != null ? PlayerSkillListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerSkinListResponse && PlayerSkinListResponse != null ? PlayerSkinListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerVanityListResponse && PlayerVanityListResponse != null ? PlayerVanityListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerActionListResponse && PlayerActionListResponse != null ? PlayerActionListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerLeaderboardFeatureListResponse && PlayerLeaderboardFeatureListResponse != null ? PlayerLeaderboardFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerAccountProgressionListResponse && PlayerAccountProgressionListResponse != null ? PlayerAccountProgressionListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.scheduledPeriodicRewardListResponse && ScheduledPeriodicRewardListResponse != null ? ScheduledPeriodicRewardListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerRaidListResponse && PlayerRaidListResponse != null ? PlayerRaidListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerTutorialConfigListResponse && PlayerTutorialConfigListResponse != null ? PlayerTutorialConfigListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerDeliveryAreaListResponse && PlayerDeliveryAreaListResponse != null ? PlayerDeliveryAreaListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerDeliverySlotListResponse && PlayerDeliverySlotListResponse != null ? PlayerDeliverySlotListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerGoalListResponse && PlayerGoalListResponse != null ? PlayerGoalListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCounterPlayerPaymentListResponse && PlayerCounterPlayerPaymentListResponse != null ? PlayerCounterPlayerPaymentListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerTutorialStepListResponse && PlayerTutorialStepListResponse != null ? PlayerTutorialStepListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerQuickPlayBattleListResponse && PlayerQuickPlayBattleListResponse != null ? PlayerQuickPlayBattleListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerLiveOpsEventListResponse && PlayerLiveOpsEventListResponse != null ? PlayerLiveOpsEventListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerAllianceFeatureListResponse && PlayerAllianceFeatureListResponse != null ? PlayerAllianceFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerAllianceListResponse && PlayerAllianceListResponse != null ? PlayerAllianceListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerSettingsListResponse && PlayerSettingsListResponse != null ? PlayerSettingsListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerStoreListResponse && PlayerStoreListResponse != null ? PlayerStoreListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerAllianceCrateLiveOpsEventListResponse && PlayerAllianceCrateLiveOpsEventListResponse != null ? PlayerAllianceCrateLiveOpsEventListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerGachaPrioritizationListResponse && PlayerGachaPrioritizationListResponse != null ? PlayerGachaPrioritizationListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCoreCampaignFeatureListResponse && PlayerCoreCampaignFeatureListResponse != null ? PlayerCoreCampaignFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCompetitivePlayFeatureListResponse && PlayerCompetitivePlayFeatureListResponse != null ? PlayerCompetitivePlayFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerQuickPlayFeatureListResponse && PlayerQuickPlayFeatureListResponse != null ? PlayerQuickPlayFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerBankFeatureListResponse && PlayerBankFeatureListResponse != null ? PlayerBankFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCoppaFeatureListResponse && PlayerCoppaFeatureListResponse != null ? PlayerCoppaFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerCrateInjectionLiveOpsEventListResponse && PlayerCrateInjectionLiveOpsEventListResponse != null ? PlayerCrateInjectionLiveOpsEventListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerSoloCrateFeatureListResponse && PlayerSoloCrateFeatureListResponse != null ? PlayerSoloCrateFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerTitlesListResponse && PlayerTitlesListResponse != null ? PlayerTitlesListResponse.GetHashCode() : 0);
         // This is the last step and nothing multiplies after it, so this field's hash reaches the
         // result unshifted.
-        hashcode = (hashcode * 397) ^ (__isset.playerAcmeFeatureListResponse ? PlayerAcmeFeatureListResponse.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerAcmeFeatureListResponse && PlayerAcmeFeatureListResponse != null ? PlayerAcmeFeatureListResponse.GetHashCode() : 0);
       }
       return hashcode;
     }

@@ -462,14 +462,14 @@ namespace Dalmero.Client.Services.Transport.Data.Prioritization
       // unchecked lets the repeated multiplication wrap on int overflow instead of throwing when
       // built with overflow checking.
       unchecked {
-        hashcode = (hashcode * 397) ^ (__isset.tag ? Tag.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.tag && Tag != null ? Tag.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.weight ? Weight.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.prioritizedModelReferences ? TCollections.GetHashCode(PrioritizedModelReferences) : 0);
         hashcode = (hashcode * 397) ^ (__isset.assetsMap ? TCollections.GetHashCode(AssetsMap) : 0);
         hashcode = (hashcode * 397) ^ (__isset.elementVisibility ? ElementVisibility.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.levelRequirement ? LevelRequirement.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.descriptionType ? DescriptionType.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.description ? Description.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.description && Description != null ? Description.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.localizationKeysMap ? TCollections.GetHashCode(LocalizationKeysMap) : 0);
       }
       return hashcode;

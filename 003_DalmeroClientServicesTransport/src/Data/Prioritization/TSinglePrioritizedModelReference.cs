@@ -486,14 +486,14 @@ namespace Dalmero.Client.Services.Transport.Data.Prioritization
       unchecked {
         // A reference field that was set to null makes this call throw, because only the isset
         // flag is checked here, while Write and ToString also test for null.
-        hashcode = (hashcode * 397) ^ (__isset.tag ? Tag.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.tag && Tag != null ? Tag.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.weight ? Weight.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.modelReference ? ModelReference.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.modelReference && ModelReference != null ? ModelReference.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.assetsMap ? TCollections.GetHashCode(AssetsMap) : 0);
         hashcode = (hashcode * 397) ^ (__isset.elementVisibility ? ElementVisibility.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.levelRequirement ? LevelRequirement.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.descriptionType ? DescriptionType.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.description ? Description.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.description && Description != null ? Description.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.localizationKeysMap ? TCollections.GetHashCode(LocalizationKeysMap) : 0);
       }
       return hashcode;

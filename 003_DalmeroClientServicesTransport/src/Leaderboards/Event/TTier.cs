@@ -362,12 +362,12 @@ namespace Dalmero.Client.Services.Transport.Leaderboards.Event
         // Unset fields contribute 0, and each step multiplies the running value by 397. With only
         // InfoButtonRewardMap set and hashing to h, the result is h. With only BackgroundColor
         // set, it is h * 397, wrapping on overflow.
-        hashcode = (hashcode * 397) ^ (__isset.tierLocalizedTitle ? TierLocalizedTitle.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.tierLocalizedTitle && TierLocalizedTitle != null ? TierLocalizedTitle.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.tierPriority ? TierPriority.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.lowerBound ? LowerBound.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.upperBound ? UpperBound.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.rewardInfoMap ? TCollections.GetHashCode(RewardInfoMap) : 0);
-        hashcode = (hashcode * 397) ^ (__isset.backgroundColor ? BackgroundColor.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.backgroundColor && BackgroundColor != null ? BackgroundColor.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.infoButtonRewardMap ? TCollections.GetHashCode(InfoButtonRewardMap) : 0);
       }
       return hashcode;

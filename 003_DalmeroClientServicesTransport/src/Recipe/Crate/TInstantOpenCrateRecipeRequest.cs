@@ -159,8 +159,8 @@ namespace Dalmero.Client.Services.Transport.Recipe.Crate
       unchecked {
         // The unchecked block lets the multiply wrap on overflow. With only RecipeId set and
         // hashing to h, the result is h * 397, because the second step XORs in 0.
-        hashcode = (hashcode * 397) ^ (__isset.recipeId ? RecipeId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.sharedCrateId ? SharedCrateId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.recipeId && RecipeId != null ? RecipeId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.sharedCrateId && SharedCrateId != null ? SharedCrateId.GetHashCode() : 0);
       }
       return hashcode;
     }

@@ -154,8 +154,8 @@ namespace Dalmero.Client.Services.Transport.Recipe.Crate
       unchecked {
         // Each step multiplies by 397 and XORs in the next field's hash, or 0 when the field is
         // unset. With neither field set the result is 0.
-        hashcode = (hashcode * 397) ^ (__isset.recipeId ? RecipeId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.sharedCrateId ? SharedCrateId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.recipeId && RecipeId != null ? RecipeId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.sharedCrateId && SharedCrateId != null ? SharedCrateId.GetHashCode() : 0);
       }
       return hashcode;
     }

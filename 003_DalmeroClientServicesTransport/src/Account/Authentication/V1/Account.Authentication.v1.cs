@@ -211,9 +211,9 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.accessToken) ? ( AccessToken.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.credentials) ? ( Credentials.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.socialProfile) ? ( SocialProfile.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.accessToken && AccessToken != null) ? ( AccessToken.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.credentials && Credentials != null) ? ( Credentials.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.socialProfile && SocialProfile != null) ? ( SocialProfile.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.bound) ? ( Bound.GetHashCode()) : 0);
       }
       return hashcode;

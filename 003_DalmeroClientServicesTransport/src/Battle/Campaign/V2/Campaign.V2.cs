@@ -508,10 +508,10 @@ namespace Dalmero.Client.Services.Transport.Battle.Campaign.V2
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ (__isset.campaignId ? CampaignId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.chapterId ? ChapterId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.actId ? ActId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.stageId ? StageId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.campaignId && CampaignId != null ? CampaignId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.chapterId && ChapterId != null ? ChapterId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.actId && ActId != null ? ActId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.stageId && StageId != null ? StageId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.won ? Won.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.starCount ? StarCount.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.attackers ? TCollections.GetHashCode(Attackers) : 0);
@@ -834,7 +834,7 @@ namespace Dalmero.Client.Services.Transport.Battle.Campaign.V2
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.campaignInfo) ? CampaignInfo.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.campaignInfo && CampaignInfo != null) ? CampaignInfo.GetHashCode() : 0);
       }
       return hashcode;
     }

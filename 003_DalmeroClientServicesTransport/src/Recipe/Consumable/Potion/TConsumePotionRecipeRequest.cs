@@ -221,8 +221,8 @@ namespace Dalmero.Client.Services.Transport.Recipe.Consumable.Potion
         // Three chained steps, each multiplying by 397 and XORing in a field hash or 0. With only
         // CharacterId set and hashing to c, the result is c * 397. The second step gives 0 ^ c,
         // and the third multiplies that by 397 and XORs in 0.
-        hashcode = (hashcode * 397) ^ (__isset.recipeId ? RecipeId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.characterId ? CharacterId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.recipeId && RecipeId != null ? RecipeId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.characterId && CharacterId != null ? CharacterId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.potionIdsAndCycles ? Thrift.Collections.TCollections.GetHashCode(PotionIdsAndCycles) : 0);
       }
       return hashcode;

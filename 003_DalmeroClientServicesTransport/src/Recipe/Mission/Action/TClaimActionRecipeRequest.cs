@@ -155,8 +155,8 @@ namespace Dalmero.Client.Services.Transport.Recipe.Mission.Action
       unchecked {
         // The multiply wraps on overflow. For recipe hash r and action hash p the result is (r *
         // 397) ^ p.
-        hashcode = (hashcode * 397) ^ (__isset.recipeId ? RecipeId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerActionId ? PlayerActionId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.recipeId && RecipeId != null ? RecipeId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerActionId && PlayerActionId != null ? PlayerActionId.GetHashCode() : 0);
       }
       return hashcode;
     }

@@ -156,8 +156,8 @@ namespace Dalmero.Client.Services.Transport.Recipe.Mission.Action
       unchecked {
         // Unset fields contribute 0. With only RecipeId set and hashing to h, the result is h *
         // 397.
-        hashcode = (hashcode * 397) ^ (__isset.recipeId ? RecipeId.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerActionId ? PlayerActionId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.recipeId && RecipeId != null ? RecipeId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerActionId && PlayerActionId != null ? PlayerActionId.GetHashCode() : 0);
       }
       return hashcode;
     }

@@ -209,9 +209,9 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1.Login
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.data) ? ( Data.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.advertisingId) ? ( AdvertisingId.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.vendorId) ? ( VendorId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.data && Data != null) ? ( Data.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.advertisingId && AdvertisingId != null) ? ( AdvertisingId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.vendorId && VendorId != null) ? ( VendorId.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.timezoneOffset) ? ( TimezoneOffset.GetHashCode()) : 0);
       }
       return hashcode;
@@ -446,9 +446,9 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1.Login
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.data) ? ( Data.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.advertisingId) ? ( AdvertisingId.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.vendorId) ? ( VendorId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.data && Data != null) ? ( Data.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.advertisingId && AdvertisingId != null) ? ( AdvertisingId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.vendorId && VendorId != null) ? ( VendorId.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.timezoneOffset) ? ( TimezoneOffset.GetHashCode()) : 0);
       }
       return hashcode;
@@ -622,8 +622,8 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1.Login
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.credentials) ? ( Credentials.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.accessToken) ? ( AccessToken.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.credentials && Credentials != null) ? ( Credentials.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.accessToken && AccessToken != null) ? ( AccessToken.GetHashCode()) : 0);
       }
       return hashcode;
     }

@@ -116,7 +116,7 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1.Login
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.key) ? (Key.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.key && Key != null) ? (Key.GetHashCode()) : 0);
       }
       return hashcode;
     }

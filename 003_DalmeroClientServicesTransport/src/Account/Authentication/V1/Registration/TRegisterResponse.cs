@@ -117,7 +117,7 @@ namespace Dalmero.Client.Services.Transport.Account.Authentication.V1.Registrati
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.accessToken) ? (AccessToken.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.accessToken && AccessToken != null) ? (AccessToken.GetHashCode()) : 0);
       }
       return hashcode;
     }

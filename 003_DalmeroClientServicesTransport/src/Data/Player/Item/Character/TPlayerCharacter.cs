@@ -370,10 +370,10 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Character
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.id) ? (Id.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.itemId) ? (ItemId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.id && Id != null) ? (Id.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.itemId && ItemId != null) ? (ItemId.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.quantity) ? (Quantity.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.clientData) ? (ClientData.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.clientData && ClientData != null) ? (ClientData.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.level) ? (Level.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.quality) ? (Quality.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.totalExperience) ? (TotalExperience.GetHashCode()) : 0);

@@ -402,10 +402,10 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Delivery
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ (__isset.id ? Id.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.itemId ? ItemId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.id && Id != null ? Id.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.itemId && ItemId != null ? ItemId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.quantity ? Quantity.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.clientData ? ClientData.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.clientData && ClientData != null ? ClientData.GetHashCode() : 0);
       }
       return hashcode;
     }
@@ -810,10 +810,10 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Region
       int hashcode = 0;
       unchecked {
         // The four steps match the area hash. Example: only id set with hash 5 gives 312853865.
-        hashcode = (hashcode * 397) ^ (__isset.id ? Id.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.itemId ? ItemId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.id && Id != null ? Id.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.itemId && ItemId != null ? ItemId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.quantity ? Quantity.GetHashCode() : 0);
-        hashcode = (hashcode * 397) ^ (__isset.clientData ? ClientData.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.clientData && ClientData != null ? ClientData.GetHashCode() : 0);
       }
       return hashcode;
     }
@@ -1108,9 +1108,9 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Crate
       unchecked {
         // Five fold steps. Example: only the trophy count set to 7 gives 0, then 0, then 0, then
         // 7, then 2779.
-        hashcode = (hashcode * 397) ^ (__isset.playerBankRegionId ? PlayerBankRegionId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerBankRegionId && PlayerBankRegionId != null ? PlayerBankRegionId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.defenders ? global::Thrift.Collections.TCollections.GetHashCode(Defenders) : 0);
-        hashcode = (hashcode * 397) ^ (__isset.playerBankId ? PlayerBankId.GetHashCode() : 0);
+        hashcode = (hashcode * 397) ^ (__isset.playerBankId && PlayerBankId != null ? PlayerBankId.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.trophyAmount ? TrophyAmount.GetHashCode() : 0);
         hashcode = (hashcode * 397) ^ (__isset.playerLevel ? PlayerLevel.GetHashCode() : 0);
       }

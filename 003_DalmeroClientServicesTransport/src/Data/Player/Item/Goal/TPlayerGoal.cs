@@ -535,14 +535,14 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Goal
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ (!__isset.id ? 0 : (Id.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.titleText ? 0 : (TitleText.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.descriptionText ? 0 : (DescriptionText.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.amazonAchievementId ? 0 : (AmazonAchievementId.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.appleAchievementId ? 0 : (AppleAchievementId.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.googleAchievementId ? 0 : (GoogleAchievementId.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.id || Id == null ? 0 : (Id.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.titleText || TitleText == null ? 0 : (TitleText.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.descriptionText || DescriptionText == null ? 0 : (DescriptionText.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.amazonAchievementId || AmazonAchievementId == null ? 0 : (AmazonAchievementId.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.appleAchievementId || AppleAchievementId == null ? 0 : (AppleAchievementId.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.googleAchievementId || GoogleAchievementId == null ? 0 : (GoogleAchievementId.GetHashCode()));
         hashcode = (hashcode * 397) ^ (!__isset.state ? 0 : (State.GetHashCode()));
-        hashcode = (hashcode * 397) ^ (!__isset.optionalButtonLink ? 0 : (OptionalButtonLink.GetHashCode()));
+        hashcode = (hashcode * 397) ^ (!__isset.optionalButtonLink || OptionalButtonLink == null ? 0 : (OptionalButtonLink.GetHashCode()));
         hashcode = (hashcode * 397) ^ (!__isset.progressCurrent ? 0 : (ProgressCurrent.GetHashCode()));
         hashcode = (hashcode * 397) ^ (!__isset.progressRequired ? 0 : (ProgressRequired.GetHashCode()));
         hashcode = (hashcode * 397) ^ (!__isset.rewards ? 0 : (TCollections.GetHashCode(Rewards)));

@@ -205,10 +205,10 @@ namespace Dalmero.Client.Services.Transport.Data.Player.Item.Skin
     public override int GetHashCode() {
       int hashcode = 0;
       unchecked {
-        hashcode = (hashcode * 397) ^ ((__isset.id) ? (Id.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.itemId) ? (ItemId.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.id && Id != null) ? (Id.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.itemId && ItemId != null) ? (ItemId.GetHashCode()) : 0);
         hashcode = (hashcode * 397) ^ ((__isset.quantity) ? (Quantity.GetHashCode()) : 0);
-        hashcode = (hashcode * 397) ^ ((__isset.clientData) ? (ClientData.GetHashCode()) : 0);
+        hashcode = (hashcode * 397) ^ ((__isset.clientData && ClientData != null) ? (ClientData.GetHashCode()) : 0);
       }
       return hashcode;
     }
