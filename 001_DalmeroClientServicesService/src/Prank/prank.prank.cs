@@ -10,7 +10,7 @@ using Dalmero.Client.Services.Transport.Simple;
 
 namespace Dalmero.Client.Services.Service.Prank
 {
-    using STBase = Dalmero.Client.Services.Transport.Battle.StolenCrateHistory;
+    using StolenCrateHistory = Dalmero.Client.Services.Transport.Battle.StolenCrateHistory;
 
     /// <summary>
     /// Request type for the bank's stolen-crate entry. Unlike its sibling below, this one posts to
@@ -18,15 +18,15 @@ namespace Dalmero.Client.Services.Service.Prank
     /// /playerraid.
     /// </summary>
     public class GetBankStolenCrateEntry: global::Dalmero.Client.Services.Common.Model.AuthenticatedDataRequest<
-        STBase.TGetBankStolenCrateHistoryRequest,
-        STBase.TGetBankStolenCrateHistoryResponse,
+        StolenCrateHistory.TGetBankStolenCrateHistoryRequest,
+        StolenCrateHistory.TGetBankStolenCrateHistoryResponse,
         global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse>
     {
         /// <summary>
         /// Short form with no parsed-response callback; it forwards null for that argument, so only
         /// the success and error callbacks are wired.
         /// </summary>
-        public GetBankStolenCrateEntry(STBase.TGetBankStolenCrateHistoryRequest request, Action<STBase.TGetBankStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback)
+        public GetBankStolenCrateEntry(StolenCrateHistory.TGetBankStolenCrateHistoryRequest request, Action<StolenCrateHistory.TGetBankStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback)
             : this(request, callback, errorCallback, null)
         {
         }
@@ -35,7 +35,7 @@ namespace Dalmero.Client.Services.Service.Prank
         /// The base constructor takes the error callback before the success callback, so the order
         /// differs from this signature; keep that in mind when adding parameters.
         /// </summary>
-        public GetBankStolenCrateEntry(STBase.TGetBankStolenCrateHistoryRequest request, Action<STBase.TGetBankStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback, Action<global::Dalmero.Client.Services.Common.Model.Response.ParsedServiceResponse<STBase.TGetBankStolenCrateHistoryResponse>> parsedServiceResponseCallback )  
+        public GetBankStolenCrateEntry(StolenCrateHistory.TGetBankStolenCrateHistoryRequest request, Action<StolenCrateHistory.TGetBankStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback, Action<global::Dalmero.Client.Services.Common.Model.Response.ParsedServiceResponse<StolenCrateHistory.TGetBankStolenCrateHistoryResponse>> parsedServiceResponseCallback )  
             : base("POST", "/playerraid/getBankStolenCrateEntry", errorCallback, callback, parsedServiceResponseCallback, request)
         {
         }
@@ -46,11 +46,11 @@ namespace Dalmero.Client.Services.Service.Prank
     /// from the StolenCrateHistory transport namespace.
     /// </summary>
     public class GetStolenCrateHistory: global::Dalmero.Client.Services.Common.Model.AuthenticatedDataRequest<
-        STBase.TGetStolenCrateHistoryRequest,
-        STBase.TGetStolenCrateHistoryResponse,
+        StolenCrateHistory.TGetStolenCrateHistoryRequest,
+        StolenCrateHistory.TGetStolenCrateHistoryResponse,
         global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse>
     {
-        public GetStolenCrateHistory(STBase.TGetStolenCrateHistoryRequest request, Action<STBase.TGetStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback)
+        public GetStolenCrateHistory(StolenCrateHistory.TGetStolenCrateHistoryRequest request, Action<StolenCrateHistory.TGetStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback)
             : this(request, callback, errorCallback, null)
         {
         }
@@ -58,7 +58,7 @@ namespace Dalmero.Client.Services.Service.Prank
         /// <summary>
         /// The request object passed in is what gets sent as the POST body to the history endpoint.
         /// </summary>
-        public GetStolenCrateHistory(STBase.TGetStolenCrateHistoryRequest request, Action<STBase.TGetStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback, Action<global::Dalmero.Client.Services.Common.Model.Response.ParsedServiceResponse<STBase.TGetStolenCrateHistoryResponse>> parsedServiceResponseCallback )  
+        public GetStolenCrateHistory(StolenCrateHistory.TGetStolenCrateHistoryRequest request, Action<StolenCrateHistory.TGetStolenCrateHistoryResponse> callback, Action<global::Dalmero.Client.Services.Common.Model.Response.ErrorResponse> errorCallback, Action<global::Dalmero.Client.Services.Common.Model.Response.ParsedServiceResponse<StolenCrateHistory.TGetStolenCrateHistoryResponse>> parsedServiceResponseCallback )  
             : base("POST", "/playerraid/getStolenCrateHistory", errorCallback, callback, parsedServiceResponseCallback, request)
         {
         }

@@ -10,7 +10,7 @@ using Thrift.Protocol;
 namespace Dalmero.Client.Services.Service.Prank.PlayerRaid
 {
     using Transport.Battle;
-    using STBase = Dalmero.Client.Services.Transport.Battle.StolenCrateHistory;
+    using StolenCrateHistory = Dalmero.Client.Services.Transport.Battle.StolenCrateHistory;
 
     /// <summary>
     /// Request type that closes a raid on the server; it is the counterpart of StartRaid and
