@@ -160,7 +160,7 @@ namespace Dalmero.Client.Services.Common
             request.ErrorResponse = error;
             // A corrupt-player-data error on a request already marked by an earlier such error is
             // resent instead of failing again.
-            if(error.Code == 299 && error.customError != null && error.customError.Type == TECustomErrorType.CORRUPT_PLAYER_DATA) {
+            if(error.Code == ErrorResponse.HTTP_STATUS_CUSTOM_ERROR && error.customError != null && error.customError.Type == TECustomErrorType.CORRUPT_PLAYER_DATA) {
                 request.HasDataModelError = true;
                 if(request.HadOtherDataModelErrorsInQueue) {
                     request.Invalidate();

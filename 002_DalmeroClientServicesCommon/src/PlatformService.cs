@@ -116,7 +116,7 @@ namespace Dalmero.Client.Services.Common
                 var buffer = executor.GetData();
 				// Only status 299 carries a custom error body; other error codes reach the
 				// handlers with just the code set.
-				if(buffer != null && executor.GetResponseCode() == 299) {
+				if(buffer != null && executor.GetResponseCode() == ErrorResponse.HTTP_STATUS_CUSTOM_ERROR) {
 					errorResponse.customError = request.ParseError(buffer);
 				}
 				request.HandleErrorResponse(errorResponse);
