@@ -395,11 +395,10 @@ namespace Dalmero.Client.Services.Common
                         node.Value.RequestState = ERequestState.AwaitingRequest;
                     } else {
                         //Found the first request that brought a data model error. Cancel all requests...
-                        var node0 = node;
                         // The first failing request leaves the queue; other failed ones are reset
                         // for resending, and the rest are flagged so their own later data-model
                         // error resends them.
-                        _requestQueue.Remove(node0);
+                        _requestQueue.Remove(node);
                         next = _requestQueue.First;
                         for (; next != null; next = next.Next) {
                             if (next.Value.HasDataModelError) {
@@ -411,7 +410,7 @@ namespace Dalmero.Client.Services.Common
                                 next.Value.HadOtherDataModelErrorsInQueue = true;
                             }
                         }
-                        node0.Value.HandleErrorCallback();
+                        node.Value.HandleErrorCallback();
                         return true;
                     }
                 }

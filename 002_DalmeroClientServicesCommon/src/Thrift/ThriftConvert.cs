@@ -20,7 +20,7 @@ namespace Dalmero.Client.Services.Common.Thrift
             if (pThriftObject != null)
             {
                 TCompactProtocol.Factory protocolFactory = new TCompactProtocol.Factory();
-                TProtocol protocol = protocolFactory.GetProtocol(mem as TTransport);
+                TProtocol protocol = protocolFactory.GetProtocol(mem);
                 pThriftObject.Write(protocol);
                 // GetBuffer returns the written bytes of the in-memory buffer in compact protocol
                 // encoding.
@@ -35,11 +35,10 @@ namespace Dalmero.Client.Services.Common.Thrift
             TCompactProtocol.Factory protocolFactory = new TCompactProtocol.Factory();
             TMemoryBuffer tMemoryBuffer = new TMemoryBuffer(pByteArray);
             TProtocol protocol = protocolFactory.GetProtocol(tMemoryBuffer);
-            Type type = typeof(T);
             T obj;
 
             try {
-                obj = (T)Activator.CreateInstance(type);
+                obj = (T)Activator.CreateInstance(typeof(T));
                 obj.Read(protocol);
             } catch (NullReferenceException) {
                 obj = default(T);
