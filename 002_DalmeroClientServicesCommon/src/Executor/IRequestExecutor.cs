@@ -11,7 +11,7 @@ namespace Dalmero.Client.Services.Common.Executor
         /// <summary>
         /// The listener is given the finished request together with this executor.
         /// </summary>
-        void AddExecutorDoneListener(Action<Request, IRequestExecutor> request);
+        void AddExecutorDoneListener(Action<Request, IRequestExecutor> listener);
         void Prepare(Request request);
         void Execute();
         bool IsDone();
