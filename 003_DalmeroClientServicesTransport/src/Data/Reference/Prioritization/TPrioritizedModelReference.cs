@@ -314,7 +314,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "tag";
           field.Type = TType.String;
-          field.ID = (short) 1;
+          field.ID = 1;
           oprot.WriteFieldBegin(field);
           oprot.WriteString(this.Tag);
           oprot.WriteFieldEnd();
@@ -323,7 +323,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "weight";
           field.Type = TType.Byte;
-          field.ID = (short) 2;
+          field.ID = 2;
           oprot.WriteFieldBegin(field);
           oprot.WriteByte(this.Weight);
           oprot.WriteFieldEnd();
@@ -332,7 +332,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "modelReferenceIdentifier";
           field.Type = TType.List;
-          field.ID = (short) 3;
+          field.ID = 3;
           oprot.WriteFieldBegin(field);
           // The list header takes its count from the live list, so the list must not change until
           // the loop below has finished.
@@ -347,7 +347,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "assetsMap";
           field.Type = TType.Map;
-          field.ID = (short) 4;
+          field.ID = 4;
           oprot.WriteFieldBegin(field);
           oprot.WriteMapBegin(new TMap(TType.I32, TType.String, this.AssetsMap.Count));
           // Map entries follow Dictionary enumeration order, which is not defined, so byte output
@@ -364,7 +364,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "currentPosition";
           field.Type = TType.Byte;
-          field.ID = (short) 5;
+          field.ID = 5;
           oprot.WriteFieldBegin(field);
           oprot.WriteByte(this.CurrentPosition);
           oprot.WriteFieldEnd();
@@ -373,7 +373,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "nextRotationTime";
           field.Type = TType.I64;
-          field.ID = (short) 6;
+          field.ID = 6;
           oprot.WriteFieldBegin(field);
           oprot.WriteI64(this.NextRotationTime);
           oprot.WriteFieldEnd();
@@ -382,7 +382,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "elementVisibility";
           field.Type = TType.I32;
-          field.ID = (short) 7;
+          field.ID = 7;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32((int) this.ElementVisibility);
           oprot.WriteFieldEnd();
@@ -391,7 +391,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "levelRequirement";
           field.Type = TType.I32;
-          field.ID = (short) 8;
+          field.ID = 8;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(this.LevelRequirement);
           oprot.WriteFieldEnd();
@@ -400,7 +400,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "descriptionType";
           field.Type = TType.I32;
-          field.ID = (short) 9;
+          field.ID = 9;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32((int) this.DescriptionType);
           oprot.WriteFieldEnd();
@@ -409,7 +409,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "description";
           field.Type = TType.String;
-          field.ID = (short) 10;
+          field.ID = 10;
           oprot.WriteFieldBegin(field);
           oprot.WriteString(this.Description);
           oprot.WriteFieldEnd();
@@ -454,7 +454,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("ModelReferenceIdentifier: ");
-        stringBuilder.Append((object) this.ModelReferenceIdentifier);
+        stringBuilder.Append(this.ModelReferenceIdentifier);
       }
       if (this.AssetsMap != null && this.__isset.assetsMap)
       {
@@ -462,7 +462,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("AssetsMap: ");
-        stringBuilder.Append((object) this.AssetsMap);
+        stringBuilder.Append(this.AssetsMap);
       }
       if (this.__isset.currentPosition)
       {
@@ -486,7 +486,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("ElementVisibility: ");
-        stringBuilder.Append((object) this.ElementVisibility);
+        stringBuilder.Append(this.ElementVisibility);
       }
       if (this.__isset.levelRequirement)
       {
@@ -502,7 +502,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("DescriptionType: ");
-        stringBuilder.Append((object) this.DescriptionType);
+        stringBuilder.Append(this.DescriptionType);
       }
       if (this.Description != null && this.__isset.description)
       {

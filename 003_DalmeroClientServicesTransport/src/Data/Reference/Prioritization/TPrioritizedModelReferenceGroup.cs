@@ -266,7 +266,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "tag";
           field.Type = TType.String;
-          field.ID = (short) 1;
+          field.ID = 1;
           oprot.WriteFieldBegin(field);
           oprot.WriteString(this.Tag);
           oprot.WriteFieldEnd();
@@ -275,7 +275,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "weight";
           field.Type = TType.Byte;
-          field.ID = (short) 2;
+          field.ID = 2;
           oprot.WriteFieldBegin(field);
           oprot.WriteByte(this.Weight);
           oprot.WriteFieldEnd();
@@ -284,7 +284,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "prioritizedModelReferences";
           field.Type = TType.List;
-          field.ID = (short) 3;
+          field.ID = 3;
           oprot.WriteFieldBegin(field);
           // The header count is taken from Count before iterating. Changing the list during the
           // write would make the header disagree with the elements that follow.
@@ -298,7 +298,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "assetsMap";
           field.Type = TType.Map;
-          field.ID = (short) 4;
+          field.ID = 4;
           oprot.WriteFieldBegin(field);
           oprot.WriteMapBegin(new TMap(TType.I32, TType.String, this.AssetsMap.Count));
           // Dictionary key order is not defined, so two writes of equal maps may emit entries in
@@ -315,7 +315,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "elementVisibility";
           field.Type = TType.I32;
-          field.ID = (short) 5;
+          field.ID = 5;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32((int) this.ElementVisibility);
           oprot.WriteFieldEnd();
@@ -324,7 +324,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "levelRequirement";
           field.Type = TType.I32;
-          field.ID = (short) 6;
+          field.ID = 6;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(this.LevelRequirement);
           oprot.WriteFieldEnd();
@@ -333,7 +333,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "descriptionType";
           field.Type = TType.I32;
-          field.ID = (short) 7;
+          field.ID = 7;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32((int) this.DescriptionType);
           oprot.WriteFieldEnd();
@@ -342,7 +342,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         {
           field.Name = "description";
           field.Type = TType.String;
-          field.ID = (short) 8;
+          field.ID = 8;
           oprot.WriteFieldBegin(field);
           oprot.WriteString(this.Description);
           oprot.WriteFieldEnd();
@@ -390,7 +390,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("PrioritizedModelReferences: ");
-        stringBuilder.Append((object) this.PrioritizedModelReferences);
+        stringBuilder.Append(this.PrioritizedModelReferences);
       }
       if (this.AssetsMap != null && this.__isset.assetsMap)
       {
@@ -398,7 +398,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("AssetsMap: ");
-        stringBuilder.Append((object) this.AssetsMap);
+        stringBuilder.Append(this.AssetsMap);
       }
       if (this.__isset.elementVisibility)
       {
@@ -406,7 +406,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("ElementVisibility: ");
-        stringBuilder.Append((object) this.ElementVisibility);
+        stringBuilder.Append(this.ElementVisibility);
       }
       if (this.__isset.levelRequirement)
       {
@@ -422,7 +422,7 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
           stringBuilder.Append(", ");
         flag = false;
         stringBuilder.Append("DescriptionType: ");
-        stringBuilder.Append((object) this.DescriptionType);
+        stringBuilder.Append(this.DescriptionType);
       }
       if (this.Description != null && this.__isset.description)
       {
