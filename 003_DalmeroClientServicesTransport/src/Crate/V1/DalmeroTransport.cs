@@ -53,7 +53,7 @@ namespace Dalmero.Client.Services.Transport.Crate.V1 {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -111,17 +111,17 @@ namespace Dalmero.Client.Services.Transport.Crate.V1 {
         }
 
         /// <summary>
-        /// The flag records whether a separator is needed. Only set fields are listed, so an empty
+        /// __first records whether a separator is needed. Only set fields are listed, so an empty
         /// instance prints "TIsPlayerCrateReadyResponse()".
         /// </summary>
         public override string ToString() {
             string str = "TIsPlayerCrateReadyResponse(";
-            bool flag = true;
+            bool __first = true;
             if (this.__isset.crateResultCode) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "CrateResultCode: ", this.CrateResultCode });
             }
             return str + ")";
@@ -178,7 +178,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -243,21 +243,21 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
 
         public override string ToString() {
             string str = "TBundlePresence(";
-            bool flag = true;
+            bool __first = true;
             // ToString uses the same conditions as Write, so the text lists exactly the fields
             // that would be sent.
             if (this.LocalPath != null && this.__isset.localPath) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "LocalPath: ", this.LocalPath);
             }
             if (this.__isset.isPresent) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "IsPresent: ", this.IsPresent);
             }
             return str + ")";
@@ -315,7 +315,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -377,19 +377,19 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
 
         public override string ToString() {
             string str = "TContentData(";
-            bool flag = true;
+            bool __first = true;
             if (this.LocalPath != null && this.__isset.localPath) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "LocalPath: ", this.LocalPath);
             }
             if (this.IntegrityCheck != null && this.__isset.integrityCheck) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "IntegrityCheck: ", this.IntegrityCheck);
             }
             return str + ")";
@@ -446,7 +446,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -530,19 +530,19 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
 
         public override string ToString() {
             string str = "TTestContentRequest(";
-            bool flag = true;
+            bool __first = true;
             if (this.__isset.platformType) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "PlatformType: ", this.PlatformType });
             }
             if (this.ContentData != null && this.__isset.contentData) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "ContentData: ", this.ContentData });
             }
             return str + ")";
@@ -595,7 +595,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -669,19 +669,19 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.TestContent {
 
         public override string ToString() {
             string str = "TTestContentResponse(";
-            bool flag = true;
+            bool __first = true;
             if (this.__isset.platformType) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "PlatformType: ", this.PlatformType });
             }
             if (this.BundlePresence != null && this.__isset.bundlePresence) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "BundlePresence: ", this.BundlePresence });
             }
             return str + ")";
@@ -786,7 +786,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.Register {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -907,40 +907,40 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.Register {
 
         public override string ToString() {
             string str = "TBundleData(";
-            bool flag = true;
+            bool __first = true;
             if (this.LocalPath != null && this.__isset.localPath) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "LocalPath: ", this.LocalPath);
             }
             if (this.IntegrityCheck != null && this.__isset.integrityCheck) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "IntegrityCheck: ", this.IntegrityCheck);
             }
             if (this.__isset.size) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "Size: ", this.Size);
             }
             if (this.Flags != null && this.__isset.flags) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "Flags: ", this.Flags });
             }
             if (this.RemotePath != null && this.__isset.remotePath) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(str, "RemotePath: ", this.RemotePath);
             }
             return str + ")";
@@ -993,7 +993,7 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.Register {
             iprot.IncrementRecursionDepth();
             try {
                 TField tfield;
-                TStruct tstruct = iprot.ReadStructBegin();
+                iprot.ReadStructBegin();
                 while (true) {
                     tfield = iprot.ReadFieldBegin();
                     if (tfield.Type == TType.Stop) {
@@ -1069,19 +1069,19 @@ namespace Dalmero.Client.Services.Transport.Bundle.V1.Register {
 
         public override string ToString() {
             string str = "TRegisterContentRequest(";
-            bool flag = true;
+            bool __first = true;
             if (this.__isset.platformType) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "PlatformType: ", this.PlatformType });
             }
             if (this.BundleData != null && this.__isset.bundleData) {
-                if (!flag) {
+                if (!__first) {
                     str += ", ";
                 }
-                flag = false;
+                __first = false;
                 str = string.Concat(new object[] { str, "BundleData: ", this.BundleData });
             }
             return str + ")";

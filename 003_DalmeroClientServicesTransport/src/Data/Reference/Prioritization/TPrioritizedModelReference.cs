@@ -189,25 +189,25 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         iprot.ReadStructBegin();
         while (true)
         {
-          TField tfield1 = iprot.ReadFieldBegin();
-          if (tfield1.Type == TType.Stop)
+          TField field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop)
             break;
-          switch (tfield1.ID)
+          switch (field.ID)
           {
             case 1:
-              if (tfield1.Type == TType.String)
+              if (field.Type == TType.String)
                 this.Tag = iprot.ReadString();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 2:
-              if (tfield1.Type == TType.Byte)
+              if (field.Type == TType.Byte)
                 this.Weight = iprot.ReadByte();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 3:
-              if (tfield1.Type == TType.List)
+              if (field.Type == TType.List)
               {
                 // A new list for every occurrence, so a duplicate field 3 replaces the earlier
                 // list instead of adding to it. A zero count still sets the flag with an empty
@@ -222,10 +222,10 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
                 iprot.ReadListEnd();
               }
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 4:
-              if (tfield1.Type == TType.Map)
+              if (field.Type == TType.Map)
               {
                 this.AssetsMap = new Dictionary<Dalmero.Client.Services.Transport.Data.Asset.TEAssetType, string>();
                 TMap tmap = iprot.ReadMapBegin();
@@ -242,50 +242,50 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
                 iprot.ReadMapEnd();
               }
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 5:
               // Weight and position both travel as a single signed byte, so the wire type must be
               // Byte. An I32 value in this slot is skipped, not narrowed.
-              if (tfield1.Type == TType.Byte)
+              if (field.Type == TType.Byte)
                 this.CurrentPosition = iprot.ReadByte();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 6:
               // Only an I64 is accepted here. A 32-bit value sent for this field is skipped, and
               // NextRotationTime stays unset.
-              if (tfield1.Type == TType.I64)
+              if (field.Type == TType.I64)
                 this.NextRotationTime = iprot.ReadI64();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 7:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.ElementVisibility = (Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TEPrioritizedElementVisibility) iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 8:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.LevelRequirement = iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 9:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.DescriptionType = (Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TEPrioritizedElementDescriptionType) iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 10:
-              if (tfield1.Type == TType.String)
+              if (field.Type == TType.String)
                 this.Description = iprot.ReadString();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             default:
-              TProtocolUtil.Skip(iprot, tfield1.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
               break;
           }
           iprot.ReadFieldEnd();
@@ -431,84 +431,84 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
     public override string ToString()
     {
       StringBuilder stringBuilder = new StringBuilder("TPrioritizedModelReference(");
-      bool flag = true;
+      bool __first = true;
       if (this.Tag != null && this.__isset.tag)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Tag: ");
         stringBuilder.Append(this.Tag);
       }
       if (this.__isset.weight)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Weight: ");
         stringBuilder.Append(this.Weight);
       }
       if (this.ModelReferenceIdentifier != null && this.__isset.modelReferenceIdentifier)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("ModelReferenceIdentifier: ");
         stringBuilder.Append(this.ModelReferenceIdentifier);
       }
       if (this.AssetsMap != null && this.__isset.assetsMap)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("AssetsMap: ");
         stringBuilder.Append(this.AssetsMap);
       }
       if (this.__isset.currentPosition)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("CurrentPosition: ");
         stringBuilder.Append(this.CurrentPosition);
       }
       if (this.__isset.nextRotationTime)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("NextRotationTime: ");
         stringBuilder.Append(this.NextRotationTime);
       }
       if (this.__isset.elementVisibility)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("ElementVisibility: ");
         stringBuilder.Append(this.ElementVisibility);
       }
       if (this.__isset.levelRequirement)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("LevelRequirement: ");
         stringBuilder.Append(this.LevelRequirement);
       }
       if (this.__isset.descriptionType)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("DescriptionType: ");
         stringBuilder.Append(this.DescriptionType);
       }
       if (this.Description != null && this.__isset.description)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Description: ");
         stringBuilder.Append(this.Description);
       }

@@ -153,25 +153,25 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
         iprot.ReadStructBegin();
         while (true)
         {
-          TField tfield1 = iprot.ReadFieldBegin();
-          if (tfield1.Type == TType.Stop)
+          TField field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop)
             break;
-          switch (tfield1.ID)
+          switch (field.ID)
           {
             case 1:
-              if (tfield1.Type == TType.String)
+              if (field.Type == TType.String)
                 this.Tag = iprot.ReadString();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 2:
-              if (tfield1.Type == TType.Byte)
+              if (field.Type == TType.Byte)
                 this.Weight = iprot.ReadByte();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 3:
-              if (tfield1.Type == TType.List)
+              if (field.Type == TType.List)
               {
                 // A new list replaces any earlier one, so a repeated field 3 keeps only the last
                 // occurrence. An empty list on the wire still sets the flag and leaves an empty,
@@ -189,10 +189,10 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
                 iprot.ReadListEnd();
               }
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 4:
-              if (tfield1.Type == TType.Map)
+              if (field.Type == TType.Map)
               {
                 this.AssetsMap = new Dictionary<Dalmero.Client.Services.Transport.Data.Asset.TEAssetType, string>();
                 TMap tmap = iprot.ReadMapBegin();
@@ -209,34 +209,34 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
                 iprot.ReadMapEnd();
               }
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 5:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.ElementVisibility = (Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TEPrioritizedElementVisibility) iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 6:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.LevelRequirement = iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 7:
-              if (tfield1.Type == TType.I32)
+              if (field.Type == TType.I32)
                 this.DescriptionType = (Dalmero.Client.Services.Transport.Data.Game.Item.Store.Product.TEPrioritizedElementDescriptionType) iprot.ReadI32();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             case 8:
-              if (tfield1.Type == TType.String)
+              if (field.Type == TType.String)
                 this.Description = iprot.ReadString();
               else
-                TProtocolUtil.Skip(iprot, tfield1.Type);
+                TProtocolUtil.Skip(iprot, field.Type);
               break;
             default:
-              TProtocolUtil.Skip(iprot, tfield1.Type);
+              TProtocolUtil.Skip(iprot, field.Type);
               break;
           }
           iprot.ReadFieldEnd();
@@ -365,70 +365,70 @@ namespace Dalmero.Client.Services.Transport.Data.Reference.Prioritization
     public override string ToString()
     {
       StringBuilder stringBuilder = new StringBuilder("TPrioritizedModelReferenceGroup(");
-      bool flag = true;
+      bool __first = true;
       if (this.Tag != null && this.__isset.tag)
       {
-        // The flag puts ", " between fields but not before the first. An empty record prints just
+        // __first puts ", " between fields but not before the first. An empty record prints just
         // the type name and empty parentheses.
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Tag: ");
         stringBuilder.Append(this.Tag);
       }
       if (this.__isset.weight)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Weight: ");
         stringBuilder.Append(this.Weight);
       }
       if (this.PrioritizedModelReferences != null && this.__isset.prioritizedModelReferences)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("PrioritizedModelReferences: ");
         stringBuilder.Append(this.PrioritizedModelReferences);
       }
       if (this.AssetsMap != null && this.__isset.assetsMap)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("AssetsMap: ");
         stringBuilder.Append(this.AssetsMap);
       }
       if (this.__isset.elementVisibility)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("ElementVisibility: ");
         stringBuilder.Append(this.ElementVisibility);
       }
       if (this.__isset.levelRequirement)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("LevelRequirement: ");
         stringBuilder.Append(this.LevelRequirement);
       }
       if (this.__isset.descriptionType)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("DescriptionType: ");
         stringBuilder.Append(this.DescriptionType);
       }
       if (this.Description != null && this.__isset.description)
       {
-        if (!flag)
+        if (!__first)
           stringBuilder.Append(", ");
-        flag = false;
+        __first = false;
         stringBuilder.Append("Description: ");
         stringBuilder.Append(this.Description);
       }
